@@ -1,0 +1,26 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+
+
+public partial class Clock1 : MonoBehaviour
+{
+	private void Awake()
+	{
+	}
+
+	// Use this for initialization
+	private void Start()
+	{
+	}
+
+	// Update is called once per frame
+	private void Update()
+	{
+		this.clock_text.text = DateTime.Now.ToString("HH:mm:ss");
+	}
+
+	private void LateUpdate()
+	{
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+
+
+public partial class Date1 : MonoBehaviour
+{
+	private void Awake()
+	{
+	}
+
+	// Use this for initialization
+	private void Start()
+	{
+	}
+
+	// Update is called once per frame
+	private void Update()
+	{
+		this.date_text.text = DateTime.Now.ToString("MMM dd, yyyy");
+	}
+
+	private void LateUpdate()
+	{
+	}
+}
