@@ -5,6 +5,8 @@ using UnityEngine.UI;
 
 public partial class Clock1 : MonoBehaviour
 {
+	public Text clock_text;
+
 	private void Awake()
 	{
 	}

@@ -5,6 +5,8 @@ using UnityEngine.UI;
 
 public partial class Date : MonoBehaviour
 {
+	public Text date_text;
+
 	// Update is called once per frame
 	private void Update()
 	{

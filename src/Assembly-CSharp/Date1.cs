@@ -5,6 +5,8 @@ using UnityEngine.UI;
 
 public partial class Date1 : MonoBehaviour
 {
+	public Text date_text;
+
 	private void Awake()
 	{
 	}

@@ -5,6 +5,8 @@ public partial class MouseMove : MonoBehaviour
 {
 	public float distanceFromCamera = 10f;
 
+	private Vector3 centered;
+
 	private void Awake()
 	{
 		this.centered = base.transform.position;
