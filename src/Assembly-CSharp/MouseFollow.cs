@@ -19,11 +19,10 @@ public class MouseFollow : MonoBehaviour
 	// Update is called once per frame
 	private void Update()
 	{
-		Vector3 vector = Input.mousePosition;
-		vector.z = this.distanceFromCamera;
-		Vector3 position = Camera.main.ScreenToWorldPoint(vector);
-		Vector3 position2 = Vector3.Lerp(base.transform.position, position, 1f - Mathf.Exp(-this.speed * Time.deltaTime));
-		base.transform.position = position2;
+		Vector3 mousePosition = Input.mousePosition;
+		mousePosition.z = this.distanceFromCamera;
+		Vector3 target = Camera.main.ScreenToWorldPoint(mousePosition);
+		base.transform.position = Vector3.Lerp(base.transform.position, target, 1f - Mathf.Exp(-this.speed * Time.deltaTime));
 	}
 
 	private void LateUpdate()
