@@ -20,12 +20,12 @@ public partial class MouseMove : MonoBehaviour
 	// Update is called once per frame
 	private void Update()
 	{
-		Vector3 vector = Input.mousePosition;
-		vector.z = this.distanceFromCamera;
-		Vector3 vector2 = Camera.main.ScreenToWorldPoint(vector);
+		Vector3 mousePosition = Input.mousePosition;
+		mousePosition.z = this.distanceFromCamera;
+		Vector3 worldPoint = Camera.main.ScreenToWorldPoint(mousePosition);
 		Vector3 position = base.transform.position;
-		position.x = this.centered.x - (vector2.x - this.centered.x);
-		position.y = this.centered.y - (vector2.y - this.centered.y);
+		position.x = this.centered.x - (worldPoint.x - this.centered.x);
+		position.y = this.centered.y - (worldPoint.y - this.centered.y);
 		base.transform.position = position;
 	}
 
